@@ -66,12 +66,13 @@ namespace HostExample
             Console.WriteLine("GetContextValue: " + context.GetContextValue("EmpCode"));
 
             var report = callout.GetType().GetMethod("FillMessageObject");
-            report.Invoke(callout, new object[] { "ep_ui_prf : GetControl(sControlID = \"txtEmpCode\")", "ILBO0004", "Control not found" });
+            var reportArgs = new object[] { "ep_ui_prf : GetControl(sControlID = \"txtEmpCode\")", "ILBO0004", "Control not found" };
+            report.Invoke(callout, reportArgs);
             foreach (var entry in manager.Message.Entries)
                 Console.WriteLine("message: " + string.Join(" | ", entry));
 
             HttpContext.Current = null;
-            report.Invoke(callout, new object[] { "ep_ui_prf : GetControl(sControlID = \"txtEmpCode\")", "ILBO0004", "Control not found" });
+            report.Invoke(callout, reportArgs);
             Console.WriteLine("FillMessageObject with no request: report dropped, nothing thrown (" + manager.Message.Entries.Count + " entry kept)");
         }
     }
