@@ -63,7 +63,7 @@ namespace HostExample
 
             context.SetContextValue("EmpCode", "E100");
             Console.WriteLine("SetContextValue: done");
-            Console.WriteLine("GetContextValue: " + context.GetContextValue("EmpCode"));
+            Console.WriteLine("GetContextValue: " + (context.GetContextValue("EmpCode") ?? "null"));
 
             var report = callout.GetType().GetMethod("FillMessageObject");
             var reportArgs = new object[] { "ep_ui_prf : GetControl(sControlID = \"txtEmpCode\")", "ILBO0004", "Control not found" };

@@ -248,9 +248,9 @@ namespace EmployeeInquiry
         {
             try
             {
-                // This returns a boxed true for every context name. The GetContextValue_* callout
-                // hooks return null instead.
-                object objContextValue=true;
+                // No context value is stored, so this returns null for every context name, as the
+                // GetContextValue_* callout hooks do.
+                object objContextValue=null;
                 
                 return objContextValue;
             }
@@ -1962,8 +1962,8 @@ namespace EmployeeInquiry
         {
             try
             {
-                // Null is the neutral result for the callout hooks. The IILBO GetContextValue
-                // above returns true instead.
+                // Null is the neutral result for the callout hooks, as for the IContext
+                // GetContextValue above.
                 object objContextValue=default(object);
                 return objContextValue;
             }

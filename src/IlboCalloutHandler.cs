@@ -261,9 +261,9 @@ namespace EmployeeInquiry
         {
             try
             {
-                // Unlike the GetContextValue_Start, _End and _ErrHdlr hooks, which return null,
-                // this returns a boxed true for every context name.
-                Object oRet = true;
+                // Like the GetContextValue_Start, _End and _ErrHdlr hooks, this returns null for
+                // every context name.
+                Object oRet = null;
                 return oRet;
             }
             catch (Exception ex)

@@ -1191,8 +1191,8 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				// Returns the boxed value true for every context name.
-				return true;
+				// Returns null for every context name.
+				return null;
 								}
 			catch(Exception exx)
 			{

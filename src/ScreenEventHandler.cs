@@ -214,9 +214,9 @@ namespace EmployeeInquiry
         {
             try
             {
-                // The boxed value true is returned for every context name. This differs from
-                // GetContextValue_Start/_End/_ErrHdlr, which return null.
-                return true;
+                // Null is returned for every context name, as GetContextValue_Start/_End/_ErrHdlr
+                // do.
+                return null;
             }
             catch (Exception ex)
             {

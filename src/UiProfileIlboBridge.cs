@@ -280,9 +280,8 @@ namespace EmployeeInquiry
             try
             {
 
-                // This returns true for any context name, not null, so a caller that tests the
-                // result for null sees a value for every name asked.
-                return true;
+                // No context value is stored, so null is returned for every context name.
+                return null;
 
             }
             catch (Exception exc)
@@ -1562,8 +1561,8 @@ namespace EmployeeInquiry
             try
             {
 
-                // The per-step context hooks return null for every name, unlike GetContextValue
-                // above, which returns true.
+                // The per-step context hooks return null for every name, like GetContextValue
+                // above.
                 return null;
 
             }

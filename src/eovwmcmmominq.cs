@@ -223,16 +223,13 @@ namespace EmployeeInquiry
 		}
 
 		/// <summary>
-		/// Returns a boxed true for every context name. Callers that cast the result to bool get
-		/// true.
+		/// Returns null for every context name: no context value is stored.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				// The value is boxed as object. Callers must unbox it as bool, not as another
-				// type.
-				bool blret = true;
+				object blret = null;
 				return blret;
 			}
 			catch (Exception ex)
@@ -1523,8 +1520,7 @@ namespace EmployeeInquiry
 		}
 
 		/// <summary>
-		/// Returns null for every context name. This differs from GetContextValue, which returns
-		/// true.
+		/// Returns null for every context name, as GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{

@@ -86,11 +86,11 @@ namespace EmployeeInquiry.Tests
         }
 
         [Theory, MemberData(nameof(ClassNames))]
-        public void ContextGivesTrueForAName(string name)
+        public void ContextGivesNoValueForAName(string name)
         {
             var context = (IContext)Load(name);
             context.SetContextValue("EmpCode", "E100");
-            Assert.Equal(true, context.GetContextValue("EmpCode"));
+            Assert.Null(context.GetContextValue("EmpCode"));
         }
 
         [Theory, MemberData(nameof(ClassNames))]
