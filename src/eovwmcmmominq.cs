@@ -229,8 +229,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				object blret = null;
-				return blret;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -702,8 +701,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				string result = "";
-				return result;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -716,8 +714,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				string result = "";
-				return result;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -730,8 +727,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				string result = "";
-				return result;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -744,8 +740,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				string result = "";
-				return result;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -784,8 +779,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				long result = 1;
-				return result;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -798,8 +792,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				long result = 1;
-				return result;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -812,8 +805,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				long result = 1;
-				return result;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -826,8 +818,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				long result = 1;
-				return result;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -1061,8 +1052,7 @@ namespace EmployeeInquiry
 			sTargetURL = "";
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1076,8 +1066,7 @@ namespace EmployeeInquiry
 			sTargetURL = "";
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1094,8 +1083,7 @@ namespace EmployeeInquiry
 			sTargetURL = "";
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1109,8 +1097,7 @@ namespace EmployeeInquiry
 			sTargetURL = "";
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1245,8 +1232,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1259,8 +1245,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1273,8 +1258,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1287,8 +1271,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1327,8 +1310,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1341,8 +1323,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1355,8 +1336,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1369,8 +1349,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1383,8 +1362,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1397,8 +1375,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1411,8 +1388,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1425,8 +1401,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1439,8 +1414,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1453,8 +1427,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1467,8 +1440,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1481,8 +1453,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1495,8 +1466,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1509,8 +1479,7 @@ namespace EmployeeInquiry
 		{
 			try
 			{
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch (Exception ex1)
 			{
@@ -1902,92 +1871,77 @@ namespace EmployeeInquiry
 		/// </summary>
 		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndPerformTask_Start(IAsyncResult ar)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndPerformTask_End(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndPerformTask_After_Context(IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndExecuteService_End(ref IAsyncResult ar)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		#endregion
