@@ -27,9 +27,7 @@ namespace EmployeeInquiry
             {
                 // Null is returned for every control ID, so the caller must handle a missing
                 // control.
-                IControl ctrl=default(IControl);
-                
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -45,9 +43,7 @@ namespace EmployeeInquiry
             try
             {
                 // An empty string, not null, is returned for every link, item and instance.
-                string sDataValue="";
-				
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -89,9 +85,7 @@ namespace EmployeeInquiry
             try
             {
                 // Null is returned for every variable name.
-                IGlobalVariable VarName=default(IGlobalVariable);
-                
-                return VarName;
+                return null;
             }
             catch (Exception ex)
             {
@@ -124,9 +118,7 @@ namespace EmployeeInquiry
             {
                 // One is reported for every link and data item, so callers always see a single
                 // instance.
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -221,8 +213,7 @@ namespace EmployeeInquiry
             try
             {
                 // An empty URL is returned for every tab.
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -250,9 +241,7 @@ namespace EmployeeInquiry
             {
                 // No context value is stored, so this returns null for every context name, as the
                 // GetContextValue_* callout hooks do.
-                object objContextValue=null;
-                
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -740,8 +729,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -754,8 +742,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -772,8 +759,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -786,8 +772,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -804,8 +789,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -818,8 +802,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl ctrl=default(IControl);
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -846,8 +829,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -860,8 +842,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -878,8 +859,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -892,8 +872,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -910,8 +889,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -924,8 +902,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sDataValue="";
-                return sDataValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -953,9 +930,7 @@ namespace EmployeeInquiry
             try
             {
                 // The count is always one, matching the IILBO GetDataItemInstances.
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -968,9 +943,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -987,9 +960,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1002,9 +973,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1021,9 +990,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1036,9 +1003,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                long nInstanceCount=1;
-                
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1169,9 +1134,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IGlobalVariable VarName=default(IGlobalVariable);
-                
-                return VarName;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1184,9 +1147,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IGlobalVariable VarName=default(IGlobalVariable);
-                
-                return VarName;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1964,8 +1925,7 @@ namespace EmployeeInquiry
             {
                 // Null is the neutral result for the callout hooks, as for the IContext
                 // GetContextValue above.
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1978,8 +1938,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1996,8 +1955,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2010,8 +1968,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2028,8 +1985,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2042,8 +1998,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                object objContextValue=default(object);
-                return objContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2335,8 +2290,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -2353,8 +2307,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception ex)
             {
@@ -2371,8 +2324,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception exx)
             {
