@@ -28,8 +28,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -52,8 +51,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -95,8 +93,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable igVar = null;
-                return igVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -128,8 +125,7 @@ namespace EmployeeInquiry
             {
                 // One instance is reported for every link and data item, whatever names are
                 // passed.
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -232,9 +228,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sTargetURL = "";
-
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -263,8 +257,7 @@ namespace EmployeeInquiry
             {
                 // Like the GetContextValue_Start, _End and _ErrHdlr hooks, this returns null for
                 // every context name.
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception ex)
             {
@@ -612,8 +605,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -625,8 +617,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -638,8 +629,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -651,8 +641,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -664,8 +653,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -677,8 +665,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                IControl icontrol = null;
-                return icontrol;
+                return null;
             }
             catch (Exception ex)
             {
@@ -694,8 +681,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -707,8 +693,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -720,8 +705,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -733,8 +717,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -746,8 +729,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -759,8 +741,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -776,8 +757,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -789,8 +769,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -802,8 +781,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -815,8 +793,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -828,8 +805,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -841,8 +817,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Int64 iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -924,8 +899,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable igVar = null;
-                return igVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -937,8 +911,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable igVar = null;
-                return igVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1499,8 +1472,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1512,8 +1484,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1525,8 +1496,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1538,8 +1508,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1551,8 +1520,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1564,8 +1532,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                Object oRet = null;
-                return oRet;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1759,8 +1726,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1772,8 +1738,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1785,8 +1750,7 @@ namespace EmployeeInquiry
         {
             try
             {
-                string sTargetURL = "";
-                return sTargetURL;
+                return "";
             }
             catch (Exception exx)
             {
